@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class CardManager : MonoBehaviour {
+
+	public int secondcardID;
+	public RewardManager RM;
+	public Text CollectButtonText;
+}
